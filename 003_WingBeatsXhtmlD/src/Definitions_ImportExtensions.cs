@@ -1,0 +1,5 @@
+namespace WingBeats.Xhtml.D
+{
+    using System.Runtime.CompilerServices;
+    using Microsoft.FSharp.Core;
+}
