@@ -222,9 +222,9 @@ namespace WingBeats.Xml
           switch (_obj.Tag) {
             case Node.__tag_DocType:
               var declaration = ((DocType)_obj).item;
-              // A null Kind, PublicId or SystemId hashes as the empty string, so a missing id and
-              // an empty one give the same hash.
-              return (31 ^ (declaration.RootElement.GetHashCode() ^ (orDefault(declaration.Kind, "").GetHashCode() ^ (orDefault(declaration.PublicId, "").GetHashCode() ^ orDefault(declaration.SystemId, "").GetHashCode()))));
+              // A null subset, pubid or sysid hashes as the empty string, so a missing id and an
+              // empty one give the same hash.
+              return (31 ^ (declaration.name.GetHashCode() ^ (orDefault(declaration.subset, "").GetHashCode() ^ (orDefault(declaration.pubid, "").GetHashCode() ^ orDefault(declaration.sysid, "").GetHashCode()))));
             case Node.__tag_SelfClosingNode:
               var selfClosingNode = (SelfClosingNode)_obj;
               return (13 ^ ((0 ^ selfClosingNode.item1.GetHashCode()) ^ (0 ^ selfClosingNode.item2.GetHashCode())));
