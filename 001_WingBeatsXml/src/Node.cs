@@ -215,6 +215,8 @@ namespace WingBeats.Xml
 
         public override int GetHashCode() {
           Func<string, string, string> orDefault = (value, fallback) => value ?? fallback;
+          // Attribute lists are hashed stable-sorted by name, as Equals compares them.
+          FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName> attributeKey = FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName>.FromConverter(attribute => attribute.Item1);
           var _obj = this;
           // Each case XORs in its own constant: 11 for a tag pair, 13 self-closing, 17 text, 19
           // literal text, 23 placeholder, 29 no node and 31 doc type. This way a Text and a
@@ -227,7 +229,7 @@ namespace WingBeats.Xml
               return (31 ^ (declaration.name.GetHashCode() ^ (orDefault(declaration.subset, "").GetHashCode() ^ (orDefault(declaration.pubid, "").GetHashCode() ^ orDefault(declaration.sysid, "").GetHashCode()))));
             case Node.__tag_SelfClosingNode:
               var selfClosingNode = (SelfClosingNode)_obj;
-              return (13 ^ ((0 ^ selfClosingNode.item1.GetHashCode()) ^ (0 ^ selfClosingNode.item2.GetHashCode())));
+              return (13 ^ ((0 ^ selfClosingNode.item1.GetHashCode()) ^ (0 ^ Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, selfClosingNode.item2).GetHashCode())));
             case Node.__tag_Text:
               var textNode = (Text)_obj;
               var text = textNode.item;
@@ -252,7 +254,7 @@ namespace WingBeats.Xml
               // zero or two children give 0, and one or three give 968. The children are still
               // enumerated in full.
               var fold = Microsoft.FSharp.Collections.SeqModule.Fold<WingBeats.Xml.Node, int>(FSharpFunc<int, FSharpFunc<Node, int>>.FromConverter(acc => FSharpFunc<Node, int>.FromConverter(_ => (587 ^ (387 ^ acc.GetHashCode())))), 0, children);
-              return (11 ^ ((0 ^ tagPairNode.item1.GetHashCode()) ^ ((0 ^ tagPairNode.item2.GetHashCode()) ^ (0 ^ fold.GetHashCode()))));
+              return (11 ^ ((0 ^ tagPairNode.item1.GetHashCode()) ^ ((0 ^ Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, tagPairNode.item2).GetHashCode()) ^ (0 ^ fold.GetHashCode()))));
           }
         }
         public override bool Equals(object other) {
@@ -359,6 +361,15 @@ namespace WingBeats.Xml
                   var thisItem = thisPlaceholder.item;
                   return string.Equals(thisItem, otherItem);
                 }
+              case Node.__tag_DocType:
+                if (tupled_this_other.Item2.Tag != Node.__tag_DocType) {
+                  return false;
+                }
+                else {
+                  return object.Equals(((DocType)_obj).item, ((DocType)tupled_this_other.Item2).item);
+                }
+              case Node.__tag_NoNode:
+                return tupled_this_other.Item2.Tag == Node.__tag_NoNode;
 
               default:
                 return false;

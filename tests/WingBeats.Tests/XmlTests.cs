@@ -110,6 +110,13 @@ public class XmlTests
         Assert.Equal(Node.NewPlaceholder("x"), Node.NewPlaceholder("x"));
         Assert.False(Node.NewText("x").Equals(null));
         Assert.Equal(Element("p", Attributes("a", "1"), Node.NewText("x")).GetHashCode(), Element("p", Attributes("a", "1"), Node.NewText("x")).GetHashCode());
+        // Equal nodes hash alike, whatever the attribute order.
+        Assert.Equal(Element("p", Attributes("a", "1", "b", "2")).GetHashCode(), Element("p", Attributes("b", "2", "a", "1")).GetHashCode());
+        Assert.Equal(Node.NewSelfClosingNode(new XName("br", xhtml), Attributes("a", "1", "b", "2")).GetHashCode(), Node.NewSelfClosingNode(new XName("br", xhtml), Attributes("b", "2", "a", "1")).GetHashCode());
+        Assert.Equal(Node.NoNode, Node.NoNode);
+        Assert.Equal(Node.NewDocType(new docType("html", "p", "s", null)), Node.NewDocType(new docType("html", "p", "s", null)));
+        Assert.NotEqual(Node.NewDocType(new docType("html", "p", "s", null)), Node.NewDocType(new docType("html", "p", "t", null)));
+        Assert.NotEqual(Node.NoNode, Node.NewDocType(new docType("html", "p", "s", null)));
     }
 
     [Fact]
