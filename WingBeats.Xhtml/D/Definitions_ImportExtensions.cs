@@ -1,5 +1,0 @@
-namespace WingBeats.Xhtml.D
-{
-    using System.Runtime.CompilerServices;
-    using Microsoft.FSharp.Core;
-}
