@@ -101,12 +101,11 @@ namespace WingBeats.Xml
         /// </summary>
         public Microsoft.FSharp.Core.FSharpOption<WingBeats.Xml.XName> XName {
             get {
-              var _obj = this;
-              switch (_obj.Tag) {
+              switch (this.Tag) {
                 case Node.__tag_TagPairNode:
-                  return Microsoft.FSharp.Core.FSharpOption<WingBeats.Xml.XName>.Some(((TagPairNode)_obj).item1);
+                  return Microsoft.FSharp.Core.FSharpOption<WingBeats.Xml.XName>.Some(((TagPairNode)this).item1);
                 case Node.__tag_SelfClosingNode:
-                  return Microsoft.FSharp.Core.FSharpOption<WingBeats.Xml.XName>.Some(((SelfClosingNode)_obj).item1);
+                  return Microsoft.FSharp.Core.FSharpOption<WingBeats.Xml.XName>.Some(((SelfClosingNode)this).item1);
 
                 default:
                   return null;
@@ -120,11 +119,8 @@ namespace WingBeats.Xml
         /// </summary>
         public System.Collections.Generic.IEnumerable<WingBeats.Xml.Node> Nodes {
             get {
-              var _obj = this;
-              if (_obj.Tag == Node.__tag_TagPairNode) {
-                var tagPairNode = (TagPairNode)_obj;
-                var nodes = tagPairNode.item3;
-                return nodes;
+              if (this.Tag == Node.__tag_TagPairNode) {
+                return ((TagPairNode)this).item3;
               }
               return Microsoft.FSharp.Collections.SeqModule.Empty<WingBeats.Xml.Node>();
             }
@@ -135,12 +131,11 @@ namespace WingBeats.Xml
         /// </summary>
         public Microsoft.FSharp.Collections.FSharpList<Tuple<WingBeats.Xml.XName, string>> Attributes {
             get {
-              var _obj = this;
-              switch (_obj.Tag) {
+              switch (this.Tag) {
                 case Node.__tag_TagPairNode:
-                  return ((TagPairNode)_obj).item2;
+                  return ((TagPairNode)this).item2;
                 case Node.__tag_SelfClosingNode:
-                  return ((SelfClosingNode)_obj).item2;
+                  return ((SelfClosingNode)this).item2;
 
                 default:
                   return Microsoft.FSharp.Collections.ListModule.Empty<Tuple<WingBeats.Xml.XName, string>>();
@@ -153,12 +148,11 @@ namespace WingBeats.Xml
         /// </summary>
         public string TagName {
             get {
-              var _obj = this;
-              switch (_obj.Tag) {
+              switch (this.Tag) {
                 case Node.__tag_TagPairNode:
-                  return ((TagPairNode)_obj).item1.Name;
+                  return ((TagPairNode)this).item1.Name;
                 case Node.__tag_SelfClosingNode:
-                  return ((SelfClosingNode)_obj).item1.Name;
+                  return ((SelfClosingNode)this).item1.Name;
 
                 default:
                   return string.Empty;
@@ -217,82 +211,69 @@ namespace WingBeats.Xml
           Func<string, string, string> orDefault = (value, fallback) => value ?? fallback;
           // Attribute lists are hashed stable-sorted by name, as Equals compares them.
           FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName> attributeKey = FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName>.FromConverter(attribute => attribute.Item1);
-          var _obj = this;
           // Each case XORs in its own constant: 11 for a tag pair, 13 self-closing, 17 text, 19
           // literal text, 23 placeholder, 29 no node and 31 doc type. This way a Text and a
           // LiteralText holding the same string hash differently.
-          switch (_obj.Tag) {
+          switch (this.Tag) {
             case Node.__tag_DocType:
-              var declaration = ((DocType)_obj).item;
+              var declaration = ((DocType)this).item;
               // A null subset, pubid or sysid hashes as the empty string, so a missing id and an
               // empty one give the same hash.
               return (31 ^ (declaration.name.GetHashCode() ^ (orDefault(declaration.subset, "").GetHashCode() ^ (orDefault(declaration.pubid, "").GetHashCode() ^ orDefault(declaration.sysid, "").GetHashCode()))));
             case Node.__tag_SelfClosingNode:
-              var selfClosingNode = (SelfClosingNode)_obj;
-              return (13 ^ ((0 ^ selfClosingNode.item1.GetHashCode()) ^ (0 ^ Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, selfClosingNode.item2).GetHashCode())));
+              var selfClosingNode = (SelfClosingNode)this;
+              return (13 ^ (selfClosingNode.item1.GetHashCode() ^ Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, selfClosingNode.item2).GetHashCode()));
             case Node.__tag_Text:
-              var textNode = (Text)_obj;
-              var text = textNode.item;
-              return (17 ^ (0 ^ text.GetHashCode()));
+              return (17 ^ ((Text)this).item.GetHashCode());
             case Node.__tag_LiteralText:
-              var literalTextNode = (LiteralText)_obj;
-              var literalText = literalTextNode.item;
-              return (19 ^ (0 ^ literalText.GetHashCode()));
+              return (19 ^ ((LiteralText)this).item.GetHashCode());
             case Node.__tag_Placeholder:
-              var placeholderNode = (Placeholder)_obj;
-              var placeholder = placeholderNode.item;
-              return (23 ^ (0 ^ placeholder.GetHashCode()));
+              return (23 ^ ((Placeholder)this).item.GetHashCode());
             case Node.__tag_NoNode:
-              return (29 ^ (0 ^ "".GetHashCode()));
+              return (29 ^ "".GetHashCode());
             case Node.__tag_TagPairNode:
             // Any tag without its own case falls into this branch and is cast to TagPairNode.
             default:
-              var tagPairNode = (TagPairNode)_obj;
-              var children = tagPairNode.item3;
+              var tagPairNode = (TagPairNode)this;
               // The folder ignores each child and XORs the running value with 587 ^ 387, which is
               // 968. The result therefore depends only on whether the child count is odd or even:
               // zero or two children give 0, and one or three give 968. The children are still
               // enumerated in full.
-              var fold = Microsoft.FSharp.Collections.SeqModule.Fold<WingBeats.Xml.Node, int>(FSharpFunc<int, FSharpFunc<Node, int>>.FromConverter(acc => FSharpFunc<Node, int>.FromConverter(_ => (587 ^ (387 ^ acc.GetHashCode())))), 0, children);
-              return (11 ^ ((0 ^ tagPairNode.item1.GetHashCode()) ^ ((0 ^ Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, tagPairNode.item2).GetHashCode()) ^ (0 ^ fold.GetHashCode()))));
+              var fold = Microsoft.FSharp.Collections.SeqModule.Fold<WingBeats.Xml.Node, int>(FSharpFunc<int, FSharpFunc<Node, int>>.FromConverter(acc => FSharpFunc<Node, int>.FromConverter(_ => (587 ^ (387 ^ acc.GetHashCode())))), 0, tagPairNode.item3);
+              return (11 ^ (tagPairNode.item1.GetHashCode() ^ (Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, tagPairNode.item2).GetHashCode() ^ fold)));
           }
         }
         public override bool Equals(object other) {
           // Attribute lists are stable-sorted by name before comparing, so attribute order does
           // not affect equality. Attributes that share a name must still appear in the same
           // relative order.
-          FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName> otherAttributeKey = FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName>.FromConverter(attribute => attribute.Item1);
           FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName> attributeKey = FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName>.FromConverter(attribute => attribute.Item1);
-          FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName> otherSelfClosingAttributeKey = FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName>.FromConverter(attribute => attribute.Item1);
-          FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName> selfClosingAttributeKey = FSharpFunc<Tuple<WingBeats.Xml.XName, string>, WingBeats.Xml.XName>.FromConverter(attribute => attribute.Item1);
           // Children match on tag and collected InnerText alone. Their element names, attributes
           // and any structure that yields no text are not compared, so two element children
           // holding the same text count as the same.
           FSharpFunc<Node, FSharpFunc<Node, bool>> sameChild = FSharpFunc<Node, FSharpFunc<Node, bool>>.FromConverter(x => FSharpFunc<Node, bool>.FromConverter(y => ((x.Tag == y.Tag) && (object.Equals(x.InnerText, y.InnerText)))));
-          Node other_ = other as WingBeats.Xml.Node; // use ReferenceEquals
-          if (ReferenceEquals(other_, null)) {
+          Node otherNode = other as WingBeats.Xml.Node;
+          if (ReferenceEquals(otherNode, null)) {
             return false;
           }
 
           else {
             // Each case checks the other node's tag before casting it, so the casts below cannot
             // throw.
-            Tuple<WingBeats.Xml.Node, WingBeats.Xml.Node> tupled_this_other = new Tuple<WingBeats.Xml.Node, Node>(this, other_);
-            var _obj = tupled_this_other.Item1;
-            switch (_obj.Tag) {
+            switch (this.Tag) {
               case Node.__tag_TagPairNode:
-                if (tupled_this_other.Item2.Tag != Node.__tag_TagPairNode) {
+                if (otherNode.Tag != Node.__tag_TagPairNode) {
                   return false;
                 }
                 else {
-                  var otherTagPair = (TagPairNode)tupled_this_other.Item2;
-                  var thisTagPair = (TagPairNode)_obj;
+                  var otherTagPair = (TagPairNode)otherNode;
+                  var thisTagPair = (TagPairNode)this;
                   var otherChildren = otherTagPair.item3;
                   var thisChildren = thisTagPair.item3;
                   var otherAttributes = otherTagPair.item2;
                   var thisAttributes = thisTagPair.item2;
                   if (thisTagPair.item1.Equals(otherTagPair.item1, Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer)) {
-                    if (Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, thisAttributes).Equals(Microsoft.FSharp.Collections.ListModule.SortBy(otherAttributeKey, otherAttributes), Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer)) {
+                    if (Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, thisAttributes).Equals(Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, otherAttributes), Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer)) {
                       // Seq.forall2 stops at the end of the shorter sequence. Without this count
                       // check, a node whose children are a prefix of the other's would compare
                       // equal. Both child sequences are enumerated here and then again by ForAll2.
@@ -313,63 +294,51 @@ namespace WingBeats.Xml
                   }
                 }
               case Node.__tag_SelfClosingNode:
-                if (tupled_this_other.Item2.Tag != Node.__tag_SelfClosingNode) {
+                if (otherNode.Tag != Node.__tag_SelfClosingNode) {
                   return false;
                 }
                 else {
-                  var otherSelfClosing = (SelfClosingNode)tupled_this_other.Item2;
-                  var thisSelfClosing = (SelfClosingNode)_obj;
+                  var otherSelfClosing = (SelfClosingNode)otherNode;
+                  var thisSelfClosing = (SelfClosingNode)this;
                   var otherAttributes = otherSelfClosing.item2;
                   var thisAttributes = thisSelfClosing.item2;
                   if (thisSelfClosing.item1.Equals(otherSelfClosing.item1, Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer)) {
-                    return Microsoft.FSharp.Collections.ListModule.SortBy(selfClosingAttributeKey, thisAttributes).Equals(Microsoft.FSharp.Collections.ListModule.SortBy(otherSelfClosingAttributeKey, otherAttributes), Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer);
+                    return Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, thisAttributes).Equals(Microsoft.FSharp.Collections.ListModule.SortBy(attributeKey, otherAttributes), Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer);
                   }
                   else {
                     return false;
                   }
                 }
               case Node.__tag_Text:
-                if (tupled_this_other.Item2.Tag != Node.__tag_Text) {
+                if (otherNode.Tag != Node.__tag_Text) {
                   return false;
                 }
                 else {
-                  var otherText = (Text)tupled_this_other.Item2;
-                  var thisText = (Text)_obj;
-                  var otherItem = otherText.item;
-                  var thisItem = thisText.item;
-                  return string.Equals(thisItem, otherItem);
+                  return string.Equals(((Text)this).item, ((Text)otherNode).item);
                 }
               case Node.__tag_LiteralText:
-                if (tupled_this_other.Item2.Tag != Node.__tag_LiteralText) {
+                if (otherNode.Tag != Node.__tag_LiteralText) {
                   return false;
                 }
                 else {
-                  var otherLiteralText = (LiteralText)tupled_this_other.Item2;
-                  var thisLiteralText = (LiteralText)_obj;
-                  var otherItem = otherLiteralText.item;
-                  var thisItem = thisLiteralText.item;
-                  return string.Equals(thisItem, otherItem);
+                  return string.Equals(((LiteralText)this).item, ((LiteralText)otherNode).item);
                 }
               case Node.__tag_Placeholder:
-                if (tupled_this_other.Item2.Tag != Node.__tag_Placeholder) {
+                if (otherNode.Tag != Node.__tag_Placeholder) {
                   return false;
                 }
                 else {
-                  var otherPlaceholder = (Placeholder)tupled_this_other.Item2;
-                  var thisPlaceholder = (Placeholder)_obj;
-                  var otherItem = otherPlaceholder.item;
-                  var thisItem = thisPlaceholder.item;
-                  return string.Equals(thisItem, otherItem);
+                  return string.Equals(((Placeholder)this).item, ((Placeholder)otherNode).item);
                 }
               case Node.__tag_DocType:
-                if (tupled_this_other.Item2.Tag != Node.__tag_DocType) {
+                if (otherNode.Tag != Node.__tag_DocType) {
                   return false;
                 }
                 else {
-                  return object.Equals(((DocType)_obj).item, ((DocType)tupled_this_other.Item2).item);
+                  return object.Equals(((DocType)this).item, ((DocType)otherNode).item);
                 }
               case Node.__tag_NoNode:
-                return tupled_this_other.Item2.Tag == Node.__tag_NoNode;
+                return otherNode.Tag == Node.__tag_NoNode;
 
               default:
                 return false;
