@@ -77,10 +77,9 @@ namespace WingBeats.Xml
         /// The comparer is ignored, so the result is the same as CompareTo(docType).
         /// </summary>
         public int CompareTo(object obj, IComparer comp) {
-            docType other = (docType) obj;
-            docType docType = other;
+            docType docType = (docType) obj;
             if (this != null) {
-                if ((docType) obj != null) {
+                if (docType != null) {
                     int num;
                     num = string.CompareOrdinal(nameValue, docType.nameValue);
                     if (num < 0) return num;
@@ -95,7 +94,7 @@ namespace WingBeats.Xml
                 }
                 return 1;
             }
-            return (docType) obj != null ? -1 : 0;
+            return docType != null ? -1 : 0;
         }
 
         public int GetHashCode(IEqualityComparer comp) {
@@ -120,10 +119,9 @@ namespace WingBeats.Xml
             if (this != null) {
                 docType docType = obj as docType;
                 if (docType != null) {
-                    docType other = docType;
                     // This uses case-sensitive ordinal string equality, which matches the ordinal
                     // ordering, so Equals and CompareTo == 0 agree.
-                    return string.Equals(nameValue, other.nameValue) && string.Equals(pubidValue, other.pubidValue) && string.Equals(sysidValue, other.sysidValue) && string.Equals(subsetValue, other.subsetValue);
+                    return string.Equals(nameValue, docType.nameValue) && string.Equals(pubidValue, docType.pubidValue) && string.Equals(sysidValue, docType.sysidValue) && string.Equals(subsetValue, docType.subsetValue);
                 }
                 return false;
             }

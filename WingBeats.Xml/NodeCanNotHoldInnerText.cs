@@ -29,14 +29,14 @@ namespace WingBeats.Xml
         public bool Equals(object obj, IEqualityComparer comp) {
             if (this == null) return obj == null;
             if (obj is Exception) {
-                return LanguagePrimitives.IntrinsicFunctions.TypeTestGeneric<NodeCanNotHoldInnerText>(obj) ? true : false;
+                return LanguagePrimitives.IntrinsicFunctions.TypeTestGeneric<NodeCanNotHoldInnerText>(obj);
             }
             return false;
         }
         public bool Equals(Exception obj) {
             if (this == null) return obj == null;
             if (obj != null) {
-                return LanguagePrimitives.IntrinsicFunctions.TypeTestGeneric<NodeCanNotHoldInnerText>(obj) ? true : false;
+                return LanguagePrimitives.IntrinsicFunctions.TypeTestGeneric<NodeCanNotHoldInnerText>(obj);
             }
             return false;
         }

@@ -57,10 +57,9 @@ namespace WingBeats.Xml
         /// The comparer argument is ignored, so this ordering is the same as CompareTo(XNS).
         /// </summary>
         public int CompareTo(object obj, IComparer comp) {
-            XNS other = (XNS) obj;
-            XNS xns = other;
+            XNS xns = (XNS) obj;
             if (this != null) {
-                if ((XNS) obj != null) {
+                if (xns != null) {
                     int num;
                     num = string.CompareOrdinal(prefixValue, xns.prefixValue);
                     if (num < 0) return num;
@@ -69,7 +68,7 @@ namespace WingBeats.Xml
                 }
                 return 1;
             }
-            return (XNS) obj != null ? -1 : 0;
+            return xns != null ? -1 : 0;
         }
 
         public int GetHashCode(IEqualityComparer comp) {
@@ -91,10 +90,9 @@ namespace WingBeats.Xml
             if (this != null) {
                 XNS xns = obj as XNS;
                 if (xns != null) {
-                    XNS other = xns;
                     // Equal fields give equal hashes, because GetHashCode mixes the same two
                     // strings.
-                    return string.Equals(prefixValue, other.prefixValue) && string.Equals(uriValue, other.uriValue);
+                    return string.Equals(prefixValue, xns.prefixValue) && string.Equals(uriValue, xns.uriValue);
                 }
                 return false;
             }

@@ -25,9 +25,9 @@ namespace WingBeats.Xml
             get { return nsValue; }
         }
 
-        public XName(string name, XNS nS) {
+        public XName(string name, XNS ns) {
             nameValue = name;
-            nsValue = nS;
+            nsValue = ns;
         }
 
         public int CompareTo(XName obj) {
@@ -39,8 +39,7 @@ namespace WingBeats.Xml
                     if (num > 0) return num;
                     // The namespace must be non-null here, because CompareTo is called on it. A
                     // null namespace throws NullReferenceException once the names tie.
-                    IComparer comp = LanguagePrimitives.GenericComparer;
-                    return nsValue.CompareTo((object) obj.nsValue, comp);
+                    return nsValue.CompareTo(obj.nsValue, LanguagePrimitives.GenericComparer);
                 }
                 return 1;
             }
@@ -52,19 +51,18 @@ namespace WingBeats.Xml
         }
 
         public int CompareTo(object obj, IComparer comp) {
-            XName other = (XName) obj;
-            XName xName = other;
+            XName xName = (XName) obj;
             if (this != null) {
-                if ((XName) obj != null) {
+                if (xName != null) {
                     int num = string.CompareOrdinal(nameValue, xName.nameValue);
                     if (num < 0) return num;
                     if (num > 0) return num;
                     // The comparer is passed on to XNS, which ignores it.
-                    return nsValue.CompareTo((object) xName.nsValue, comp);
+                    return nsValue.CompareTo(xName.nsValue, comp);
                 }
                 return 1;
             }
-            return (XName) obj != null ? -1 : 0;
+            return xName != null ? -1 : 0;
         }
 
         public int GetHashCode(IEqualityComparer comp) {
@@ -85,10 +83,9 @@ namespace WingBeats.Xml
             if (this != null) {
                 XName xName = obj as XName;
                 if (xName != null) {
-                    XName other = xName;
                     // The name is checked first, so a null namespace only throws when the names
                     // are equal.
-                    return string.Equals(nameValue, other.nameValue) && nsValue.Equals((object) other.nsValue, comp);
+                    return string.Equals(nameValue, xName.nameValue) && nsValue.Equals(xName.nsValue, comp);
                 }
                 return false;
             }
