@@ -154,9 +154,9 @@ namespace WingBeats.Xml
 			public FSharpFunc<Node, string> templateName;
 
 			/// <summary>This same renderer, through which the recursive calls go.</summary>
-			public object inner;
+			public TemplateRendererBase inner;
 
-			internal TemplateRenderer(FSharpFunc<Node, string> templateName, object inner)
+			internal TemplateRenderer(FSharpFunc<Node, string> templateName, TemplateRendererBase inner)
 			{
 				this.templateName = templateName;
 				this.inner = inner;
@@ -202,7 +202,7 @@ namespace WingBeats.Xml
 					}
 					innerPath = FSharpList<string>.Cons(name, path);
 				}
-				FSharpFunc<T, FSharpList<string>>.InvokeFast<XmlWriter, Node, Unit>(((TemplateRendererBase)inner).DirectInvoke<T>(), lookup, innerPath, writer, node);
+				FSharpFunc<T, FSharpList<string>>.InvokeFast<XmlWriter, Node, Unit>(inner.DirectInvoke<T>(), lookup, innerPath, writer, node);
 			}
 		}
 	}

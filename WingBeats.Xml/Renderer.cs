@@ -12,7 +12,6 @@ namespace WingBeats.Xml
 	{
 		internal static XmlWriterSettings settingsIndented;
 		internal static XmlWriterSettings settingsNoIndent;
-		internal static int initializationState;
 
 		public static void Render(Node node, XmlWriter writer)
 		{
@@ -40,23 +39,21 @@ namespace WingBeats.Xml
 		/// <returns>The rendered string.</returns>
 		public static string RenderToString(Node node)
 		{
-			// Delegates with an empty template lookup; the map is cast to IDictionary to match the
-			// two-argument overload.
-			return Renderer.RenderToString(node, (IDictionary<string, FSharpFunc<Unit, Node>>)MapModule.Empty<string, FSharpFunc<Unit, Node>>());
+			// Delegates with an empty template lookup.
+			return Renderer.RenderToString(node, MapModule.Empty<string, FSharpFunc<Unit, Node>>());
 		}
 
 		[CompilationArgumentCounts(new int[] { 1, 1, 1 })]
 		internal static void renderTemplate(IDictionary<string, FSharpFunc<Unit, Node>> lookup, XmlWriter writer, Node node)
 		{
 			FSharpFunc<Node, string> templateName = new Renderer.TemplateNameFunc();
-			object templateRenderer = null;
 			// The renderer is built before its inner field can point at itself, so the field is
 			// set on the next line; it then refers back to the same instance for recursive calls.
-			templateRenderer = new Renderer.TemplateRenderer(templateName, templateRenderer);
-			((Renderer.TemplateRenderer)templateRenderer).inner = templateRenderer;
+			Renderer.TemplateRenderer templateRenderer = new Renderer.TemplateRenderer(templateName, null);
+			templateRenderer.inner = templateRenderer;
 			// The template's own name is seeded into the list passed down, so rendering starts
 			// with that name already recorded before any nested template is reached.
-			FSharpFunc<IDictionary<string, FSharpFunc<Unit, Node>>, FSharpList<string>>.InvokeFast<XmlWriter, Node, Unit>(((Renderer.TemplateRendererBase)templateRenderer).DirectInvoke<IDictionary<string, FSharpFunc<Unit, Node>>>(), lookup, FSharpList<string>.Cons(templateName.Invoke(node), FSharpList<string>.Empty), writer, node);
+			FSharpFunc<IDictionary<string, FSharpFunc<Unit, Node>>, FSharpList<string>>.InvokeFast<XmlWriter, Node, Unit>(templateRenderer.DirectInvoke<IDictionary<string, FSharpFunc<Unit, Node>>>(), lookup, FSharpList<string>.Cons(templateName.Invoke(node), FSharpList<string>.Empty), writer, node);
 		}
 	}
 }
