@@ -18,9 +18,6 @@ namespace ActionDescriptorSupport
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     internal static readonly WingBeats.Mvc.AllowMultipleAttributesCache AllowMultipleCache;
 
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    internal static int CacheVersion;
-
     static AttributeCaches()
     {
       // Created once per AppDomain by the static constructor, so every descriptor shares one
@@ -41,7 +38,7 @@ namespace ActionDescriptorSupport
       {
         // CheckThis throws if the descriptor reference still holds null, so mapping must run only
         // after the FSharpRef has been filled in.
-        return new System.Web.Mvc.ReflectedParameterDescriptor(pi, (System.Web.Mvc.ActionDescriptor) LanguagePrimitives.IntrinsicFunctions.CheckThis<WingBeats.Mvc.FsAsyncActionDescriptor>(this.@this.contents));
+        return new System.Web.Mvc.ReflectedParameterDescriptor(pi, LanguagePrimitives.IntrinsicFunctions.CheckThis<WingBeats.Mvc.FsAsyncActionDescriptor>(this.@this.contents));
       }
     }
 
@@ -51,13 +48,13 @@ namespace ActionDescriptorSupport
       public FSharpRef<WingBeats.Mvc.FsAsyncActionDescriptor> @this;
 
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      public WingBeats.Mvc.FsAsyncActionDescriptor this0;
+      public WingBeats.Mvc.FsAsyncActionDescriptor descriptor;
 
       public override System.Web.Mvc.ParameterDescriptor[] Invoke(Unit unitVar)
       {
         // Each call rebuilds the whole array from entryMethod's parameters, in declaration order;
         // a method with no parameters yields an empty array, not null.
-        return SeqModule.ToArray<System.Web.Mvc.ParameterDescriptor>((IEnumerable<System.Web.Mvc.ParameterDescriptor>) SeqModule.Map<System.Reflection.ParameterInfo, System.Web.Mvc.ParameterDescriptor>((FSharpFunc<System.Reflection.ParameterInfo, System.Web.Mvc.ParameterDescriptor>) new AttributeCaches.ParameterDescriptorMapper { @this = this.@this }, (IEnumerable<System.Reflection.ParameterInfo>) ((System.Reflection.MethodBase) this.this0.entryMethod).GetParameters()));
+        return SeqModule.ToArray<System.Web.Mvc.ParameterDescriptor>(SeqModule.Map<System.Reflection.ParameterInfo, System.Web.Mvc.ParameterDescriptor>(new AttributeCaches.ParameterDescriptorMapper { @this = this.@this }, this.descriptor.entryMethod.GetParameters()));
       }
     }
 
@@ -140,9 +137,7 @@ namespace ActionDescriptorSupport
 
       internal bool Invoke(System.Web.Mvc.ControllerContext controllerContext)
       {
-        // The cast means entryMethod must be a MethodInfo; a constructor or other MethodBase would
-        // throw here.
-        return this.attr.IsValidForRequest(controllerContext, (System.Reflection.MethodInfo) this.@this.entryMethod);
+        return this.attr.IsValidForRequest(controllerContext, this.@this.entryMethod);
       }
     }
   }

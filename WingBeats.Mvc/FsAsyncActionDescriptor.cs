@@ -36,7 +36,7 @@ namespace WingBeats.Mvc
       this.entryMethod = entryMethod;
       this.actionName = actionName;
       this.controllerDescriptor = controllerDescriptor;
-      this.parameters = LazyExtensions.Create(new AttributeCaches.ParameterDescriptorsProvider { @this = @this, this0 = this });
+      this.parameters = LazyExtensions.Create(new AttributeCaches.ParameterDescriptorsProvider { @this = @this, descriptor = this });
       @this.contents = this;
     }
 
