@@ -189,7 +189,7 @@ namespace WingBeats.Xhtml.D
             var other = ((charset)obj);
             if (this != null)
             {
-                if (((charset)obj) != null)
+                if (other != null)
                 {
                     var thisTag = (this is charset._StandardLatin) ? (2) : ((this is charset._Utf8) ? (1) : (0));
                     var otherTag = (other is charset._StandardLatin) ? (2) : ((other is charset._Utf8) ? (1) : (0));
@@ -218,7 +218,7 @@ namespace WingBeats.Xhtml.D
             }
             else
             {
-                if ((((charset)obj) != null))
+                if ((other != null))
                 {
                     return -1;
                 }
@@ -311,12 +311,11 @@ namespace WingBeats.Xhtml.D
         /// </summary>
         public override string ToString()
         {
-            charset value = this;
-            if (!(value is charset._StandardLatin))
+            if (!(this is charset._StandardLatin))
             {
-                if (!(value is charset._Utf8))
+                if (!(this is charset._Utf8))
                 {
-                    var item = (charset.OtherSet)value;
+                    var item = (charset.OtherSet)this;
                     return item.item;
                 }
                 else

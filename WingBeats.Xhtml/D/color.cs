@@ -212,22 +212,20 @@ namespace WingBeats.Xhtml.D
             {
                 if (obj != null)
                 {
-                    color obj2 = (color)this;
-                    color color2 = (color)obj;
-                    int num = obj2._tag;
-                    int num2 = color2._tag;
+                    int num = this._tag;
+                    int num2 = obj._tag;
 
                     if (num == num2)
                     {
-                        switch (obj2.Tag)
+                        switch (this.Tag)
                         {
                             case 1: case 2: case 3: case 4: case 5: case 7: case 8: case 9: case 10: case 11: case 13: case 14: case 15: case 16: case 17:
                                 break;
 
                             case 6:
                                 {
-                                    Hex hex = (Hex)obj2;
-                                    Hex hex2 = (Hex)color2;
+                                    Hex hex = (Hex)this;
+                                    Hex hex2 = (Hex)obj;
                                     // Ordinal comparison is case-sensitive, so codes differing
                                     // only in letter case are different keys. A null code sorts
                                     // before any string, and two nulls compare equal.
@@ -235,8 +233,8 @@ namespace WingBeats.Xhtml.D
                                 }
                             case 12:
                                 {
-                                    RGB rgb = (RGB)obj2;
-                                    RGB rgb2 = (RGB)color2;
+                                    RGB rgb = (RGB)this;
+                                    RGB rgb2 = (RGB)obj;
                                     int num3 = rgb.item1;
                                     int num4 = rgb2.item1;
                                     // RGB values order component by component: item1 first, then
@@ -294,16 +292,14 @@ namespace WingBeats.Xhtml.D
 
             if (this != null)
             {
-                if ((color)obj != null)
+                if (obj2 != null)
                 {
-                    color obj3 = (color)this;
-                    color color2 = obj2;
-                    int num = obj3._tag;
-                    int num2 = color2._tag;
+                    int num = this._tag;
+                    int num2 = obj2._tag;
 
                     if (num == num2)
                     {
-                        switch (obj3.Tag)
+                        switch (this.Tag)
                         {
                             case 1: case 2: case 3: case 4: case 5: case 7: case 8: case 9: case 10: case 11: case 13: case 14: case 15: case 16: case 17:
                                 break;
@@ -312,15 +308,15 @@ namespace WingBeats.Xhtml.D
                             // first.
                             case 6:
                                 {
-                                    Hex hex = (Hex)obj3;
-                                    Hex hex2 = (Hex)color2;
+                                    Hex hex = (Hex)this;
+                                    Hex hex2 = (Hex)obj2;
                                     return string.CompareOrdinal(hex.item, hex2.item);
                                 }
                             // Same component-by-component order as CompareTo(color).
                             case 12:
                                 {
-                                    RGB rgb = (RGB)obj3;
-                                    RGB rgb2 = (RGB)color2;
+                                    RGB rgb = (RGB)this;
+                                    RGB rgb2 = (RGB)obj2;
                                     int num3 = rgb.item1;
                                     int num4 = rgb2.item1;
                                     int num5 = (num3 < num4) ? -1 : ((num3 > num4) ? 1 : 0);
@@ -346,7 +342,7 @@ namespace WingBeats.Xhtml.D
                 }
                 return 1;
             }
-            if ((color)obj != null) { return -1; }
+            if (obj2 != null) { return -1; }
 
             return 0;
         }
@@ -359,7 +355,6 @@ namespace WingBeats.Xhtml.D
         {
             if (this == null) { return 0; }
 
-            color obj = (color)this;
             int num = 0;
 
             switch (this.Tag)
@@ -396,7 +391,7 @@ namespace WingBeats.Xhtml.D
                     }
                 case 6:
                     {
-                        Hex hex = (Hex)obj;
+                        Hex hex = (Hex)this;
                         num = 6;
                         string str = hex.item;
                         // With tag 6 the mixing term is (6 << 6) + (6 >> 2) = 384 + 1 = 385, so
@@ -433,7 +428,7 @@ namespace WingBeats.Xhtml.D
                     }
                 case 12:
                     {
-                        RGB rgb = (RGB)obj;
+                        RGB rgb = (RGB)this;
                         num = 12;
                         // Fields fold in from item3 back to item1. Each step adds the constant,
                         // the field and (num << 6) + (num >> 2). In the first step (12 << 6) + (12
@@ -492,22 +487,20 @@ namespace WingBeats.Xhtml.D
                 color color2 = obj as color;
                 if (color2 != null)
                 {
-                    color obj3 = (color)this;
-                    color color3 = (color)color2;
-                    int num = obj3._tag;
-                    int num2 = color3._tag;
+                    int num = this._tag;
+                    int num2 = color2._tag;
 
                     if (num == num2)
                     {
-                        switch (obj3.Tag)
+                        switch (this.Tag)
                         {
                             case 1: case 2: case 3: case 4: case 5: case 7: case 8: case 9: case 10: case 11: case 13: case 14: case 15: case 16: case 17:
                                 break;
 
                             case 6:
                                 {
-                                    Hex hex = (Hex)obj3;
-                                    Hex hex2 = (Hex)color3;
+                                    Hex hex = (Hex)this;
+                                    Hex hex2 = (Hex)color2;
                                     // string.Equals is ordinal and case-sensitive, matching the
                                     // CompareTo order, so Equals and CompareTo agree on Hex
                                     // values.
@@ -515,8 +508,8 @@ namespace WingBeats.Xhtml.D
                                 }
                             case 12:
                                 {
-                                    RGB rgb = (RGB)obj3;
-                                    RGB rgb2 = (RGB)color3;
+                                    RGB rgb = (RGB)this;
+                                    RGB rgb2 = (RGB)color2;
 
                                     if (rgb.item1 == rgb2.item1)
                                     {
@@ -549,28 +542,26 @@ namespace WingBeats.Xhtml.D
             {
                 if (obj != null)
                 {
-                    color obj2 = (color)this;
-                    color color2 = (color)obj;
-                    int num = obj2._tag;
-                    int num2 = color2._tag;
+                    int num = this._tag;
+                    int num2 = obj._tag;
 
                     if (num == num2)
                     {
-                        switch (obj2.Tag)
+                        switch (this.Tag)
                         {
                             case 1: case 2: case 3: case 4: case 5: case 7: case 8: case 9: case 10: case 11: case 13: case 14: case 15: case 16: case 17:
                                 break;
 
                             case 6:
                                 {
-                                    Hex hex = (Hex)obj2;
-                                    Hex hex2 = (Hex)color2;
+                                    Hex hex = (Hex)this;
+                                    Hex hex2 = (Hex)obj;
                                     return string.Equals(hex.item, hex2.item);
                                 }
                             case 12:
                                 {
-                                    RGB rgb = (RGB)obj2;
-                                    RGB rgb2 = (RGB)color2;
+                                    RGB rgb = (RGB)this;
+                                    RGB rgb2 = (RGB)obj;
 
                                     if (rgb.item1 == rgb2.item1)
                                     {

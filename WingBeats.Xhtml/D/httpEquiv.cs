@@ -187,7 +187,7 @@ namespace WingBeats.Xhtml.D {
     internal object __DebugDisplay() {
       // The debugger shows the F# %A rendering of the case rather than the header text from
       // ToString.
-      return global::Microsoft.FSharp.Core.ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<httpEquiv, string>>(new PrintfFormat<FSharpFunc<httpEquiv, string>, Unit, string, string, string>("%+0.8A")).Invoke((httpEquiv)this);
+      return global::Microsoft.FSharp.Core.ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<httpEquiv, string>>(new PrintfFormat<FSharpFunc<httpEquiv, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
     }
     public int CompareTo(httpEquiv obj) {
       // A null sorts before any case, and two nulls compare equal.

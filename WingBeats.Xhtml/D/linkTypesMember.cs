@@ -100,47 +100,38 @@ namespace WingBeats.Xhtml.D
                 switch (Tag)
                 {
                     case 1: { //appendix
-                            var x = this;
                             num = 1;
                             return num;
                         }
                     case 2: { //bookmark
-                            var x = this;
                             num = 2;
                             return num;
                         }
                     case 3: { //chapter
-                            var x = this;
                             num = 3;
                             return num;
                         }
                     case 4: { //contents
-                            var x = this;
                             num = 4;
                             return num;
                         }
                     case 5: { //copyright
-                            var x = this;
                             num = 5;
                             return num;
                         }
                     case 6: { //glossary
-                            var x = this;
                             num = 6;
                             return num;
                         }
                     case 7: { //help
-                            var x = this;
                             num = 7;
                             return num;
                         }
                     case 8: { //index
-                            var x = this;
                             num = 8;
                             return num;
                         }
                     case 9: { //next
-                            var x = this;
                             num = 9;
                             return num;
                         }
@@ -159,27 +150,22 @@ namespace WingBeats.Xhtml.D
                             return -1640531527 + (itemHash + ((num << 6) + (num >> 2)));
                         }
                     case 11: { //prev
-                            var x = this;
                             num = 11;
                             return num;
                         }
                     case 12: { //section
-                            var x = this;
                             num = 12;
                             return num;
                         }
                     case 13: { //start
-                            var x = this;
                             num = 13;
                             return num;
                         }
                     case 14: { //stylesheet
-                            var x = this;
                             num = 14;
                             return num;
                         }
                     case 15: { //subsection
-                            var x = this;
                             num = 15;
                             return num;
                         }
@@ -187,7 +173,6 @@ namespace WingBeats.Xhtml.D
                     // like Alternate.
                     case 0: //alternate
                     default: {
-                            var x = this;
                             num = 0;
                             return num;
                         }
@@ -609,11 +594,10 @@ namespace WingBeats.Xhtml.D
         }
         public override string ToString()
         {
-            linkTypesMember _this = this;
 
             // Returns the attribute text for the kind. The standard kinds print as fixed lowercase
             // words.
-            switch (_this.Tag)
+            switch (this.Tag)
             {
                 case 1:
                     return "appendix";
@@ -637,7 +621,7 @@ namespace WingBeats.Xhtml.D
                 // a null item makes ToString return null.
                 case 10:
                     {
-                        linkTypesMember.Other _other = (linkTypesMember.Other)_this;
+                        linkTypesMember.Other _other = (linkTypesMember.Other)this;
                         var item = _other.item;
                         return item;
                     }

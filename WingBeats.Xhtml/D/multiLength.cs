@@ -157,7 +157,7 @@ namespace WingBeats.Xhtml.D {
         /// Percent 1 gives 0 - 1 = -1.
         /// </summary>
         public int CompareTo(multiLength obj) {
-            if (((multiLength)this) != null) {
+            if (this != null) {
                 if (obj != null) {
                     int num = (this is RelativeLength) ? 2 : ((this is Percent) ? 1 : 0);
                     int value = (obj is RelativeLength) ? 2 : ((obj is Percent) ? 1 : 0);
@@ -167,7 +167,6 @@ namespace WingBeats.Xhtml.D {
                         if (this is Pixels) {
                             Pixels obj2 = (Pixels) this;
                             Pixels obj3 = (Pixels) obj;
-                            IComparer genericComparer = LanguagePrimitives.GenericComparer;
                             int item = obj2.item;
                             int num3 = obj3.item;
                             if (item < num3) {
@@ -178,7 +177,6 @@ namespace WingBeats.Xhtml.D {
                         if (this is Percent) {
                             Percent percent = (Percent) this;
                             Percent percent2 = (Percent) obj;
-                            IComparer comparer2 = LanguagePrimitives.GenericComparer;
                             int num4 = percent.item;
                             int num6 = percent2.item;
                             if (num4 < num6) {
@@ -188,7 +186,6 @@ namespace WingBeats.Xhtml.D {
                         }
                         RelativeLength length = (RelativeLength) this;
                         RelativeLength length2 = (RelativeLength) obj;
-                        IComparer comparer3 = LanguagePrimitives.GenericComparer;
                         int num7 = length.item;
                         int num9 = length2.item;
                         if (num7 < num9) {
@@ -218,15 +215,14 @@ namespace WingBeats.Xhtml.D {
 
         public int CompareTo(object obj, IComparer comp) {
             multiLength length = (multiLength) obj;
-            if (((multiLength)this) != null) {
-                if (((multiLength)obj) != null) {
+            if (this != null) {
+                if (length != null) {
                     int num = (this is RelativeLength) ? 2 : ((this is Percent) ? 1 : 0);
                     int value = (length is RelativeLength) ? 2 : ((length is Percent) ? 1 : 0);
                     if (num == value) {
                         if (this is Pixels) {
                             Pixels obj2 = (Pixels) this;
                             Pixels obj3 = (Pixels) length;
-                            IComparer comp1 = comp;
                             int item = obj2.item;
                             int num3 = obj3.item;
                             if (item < num3) {
@@ -237,7 +233,6 @@ namespace WingBeats.Xhtml.D {
                         if (this is Percent) {
                             Percent percent = (Percent) this;
                             Percent percent2 = (Percent) length;
-                            IComparer comp2 = comp;
                             int num4 = percent.item;
                             int num6 = percent2.item;
                             if (num4 < num6) {
@@ -247,7 +242,6 @@ namespace WingBeats.Xhtml.D {
                         }
                         RelativeLength length2 = (RelativeLength) this;
                         RelativeLength length3 = (RelativeLength) length;
-                        IComparer comp3 = comp;
                         int num7 = length2.item;
                         int num9 = length3.item;
                         if (num7 < num9) {
@@ -270,12 +264,11 @@ namespace WingBeats.Xhtml.D {
         /// with Equals, which checks both.
         /// </summary>
         public int GetHashCode(IEqualityComparer comp) {
-            if (((multiLength) this) != null) {
+            if (this != null) {
                 int num = 0;
                 if (this is Pixels) {
                     Pixels obj2 = (Pixels) this;
                     num = 0;
-                    IEqualityComparer comp1 = comp;
                     // For tag 0 both shifts are 0, so Pixels 50 hashes to -1640531527 + 50 =
                     // -1640531477.
                     return (-1640531527 + (obj2.item + (num << 6) + (num >> 2)));
@@ -283,7 +276,6 @@ namespace WingBeats.Xhtml.D {
                 if (this is Percent) {
                     Percent percent = (Percent) this;
                     num = 1;
-                    IEqualityComparer comp2 = comp;
                     // For tag 1 the shifts add 64 + 0, so Percent 50 hashes to -1640531527 + 114 =
                     // -1640531413. Different values may still collide: Pixels 64 and Percent 0
                     // hash alike, which is allowed because Equals still tells them apart.
@@ -291,7 +283,6 @@ namespace WingBeats.Xhtml.D {
                 }
                 RelativeLength length = (RelativeLength) this;
                 num = 2;
-                IEqualityComparer comp3 = comp;
                 // For tag 2 the shifts add 128 + 0, so RelativeLength 2 hashes to -1640531527 +
                 // 130 = -1640531397.
                 return (-1640531527 + (length.item + (num << 6) + (num >> 2)));
@@ -311,28 +302,24 @@ namespace WingBeats.Xhtml.D {
         /// case and item match.
         /// </summary>
         public bool Equals(object obj, IEqualityComparer comp) {
-            if (((multiLength)this) != null) {
+            if (this != null) {
                 multiLength length = obj as multiLength;
                 if (length != null) {
-                    multiLength other = length;
                     int num = (this is RelativeLength) ? 2 : ((this is Percent) ? 1 : 0);
-                    int num2 = (other is RelativeLength) ? 2 : ((other is Percent) ? 1 : 0);
+                    int num2 = (length is RelativeLength) ? 2 : ((length is Percent) ? 1 : 0);
                     if (num == num2) {
                         if (this is Pixels) {
                             Pixels pixels = (Pixels) this;
-                            Pixels pixels2 = (Pixels) other;
-                            IEqualityComparer comp1 = comp;
+                            Pixels pixels2 = (Pixels) length;
                             return (pixels.item == pixels2.item);
                         }
                         if (this is Percent) {
                             Percent percent = (Percent) this;
-                            Percent percent2 = (Percent) other;
-                            IEqualityComparer comp2 = comp;
+                            Percent percent2 = (Percent) length;
                             return (percent.item == percent2.item);
                         }
                         RelativeLength length2 = (RelativeLength) this;
-                        RelativeLength length3 = (RelativeLength) other;
-                        IEqualityComparer comp3 = comp;
+                        RelativeLength length3 = (RelativeLength) length;
                         return (length2.item == length3.item);
                     }
                     return false;
@@ -347,9 +334,8 @@ namespace WingBeats.Xhtml.D {
         /// gives "50%", and RelativeLength 2 gives "2*".
         /// </summary>
         public override string ToString() {
-            multiLength length = this;
-            if (!(length is Pixels)) {
-                if (length is RelativeLength) {
+            if (!(this is Pixels)) {
+                if (this is RelativeLength) {
                     return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<int, string>, Unit, string, string, int>("%d*")).Invoke(((RelativeLength) this).item);
                 }
                 Percent percent = (Percent) this;
@@ -363,7 +349,7 @@ namespace WingBeats.Xhtml.D {
         /// Pixels 5 and Percent 5 are not equal. Matching items count only within the same case.
         /// </summary>
         public bool Equals(multiLength obj) {
-            if (((multiLength)this) != null) {
+            if (this != null) {
                 if (obj != null) {
                     int num = (this is RelativeLength) ? 2 : ((this is Percent) ? 1 : 0);
                     int num2 = (obj is RelativeLength) ? 2 : ((obj is Percent) ? 1 : 0);

@@ -65,11 +65,10 @@ namespace WingBeats.Xhtml.D
       [global::System.Diagnostics.DebuggerNonUserCode]
       get
       {
-        uri _this = this;
         // Tag is derived from the runtime type rather than stored. XhtmlNS is 1 and every Url is
         // 0, and these numbers set the order used by CompareTo.
         int _Tag;
-        if (_this is _XhtmlNS)
+        if (this is _XhtmlNS)
         {
           _Tag = 1;
         }
@@ -95,9 +94,8 @@ namespace WingBeats.Xhtml.D
       {
         if (obj != null)
         {
-          uri _this = this;
           int _tag;
-          if (_this is _XhtmlNS)
+          if (this is _XhtmlNS)
           {
             _tag = 1;
           }
@@ -105,9 +103,8 @@ namespace WingBeats.Xhtml.D
           {
             _tag = 0;
           }
-          uri obj2 = obj;
           int _tag2;
-          if (obj2 is _XhtmlNS)
+          if (obj is _XhtmlNS)
           {
             _tag2 = 1;
           }
@@ -120,8 +117,7 @@ namespace WingBeats.Xhtml.D
             if (this is Url)
             {
               Url _this2 = (Url)this;
-              Url obj3 = (Url)(object)obj;
-              global::System.Collections.IComparer genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
+              Url obj3 = (Url)obj;
               // Ordinal order goes by UTF-16 code units with no culture rules, so "Z" sorts before
               // "a". A null item sorts before any string.
               return string.CompareOrdinal(_this2.item, obj3.item);
@@ -154,11 +150,10 @@ namespace WingBeats.Xhtml.D
       uri obj3 = (uri)obj;
       if (this != null)
       {
-        if ((uri)obj != null)
+        if (obj3 != null)
         {
-          uri _this = this;
           int _tag;
-          if (_this is _XhtmlNS)
+          if (this is _XhtmlNS)
           {
             _tag = 1;
           }
@@ -166,9 +161,8 @@ namespace WingBeats.Xhtml.D
           {
             _tag = 0;
           }
-          uri obj2 = obj3;
           int _tag2;
-          if (obj2 is _XhtmlNS)
+          if (obj3 is _XhtmlNS)
           {
             _tag2 = 1;
           }
@@ -181,8 +175,7 @@ namespace WingBeats.Xhtml.D
             if (this is Url)
             {
               Url _this2 = (Url)this;
-              Url obj4 = (Url)(object)obj3;
-              global::System.Collections.IComparer comparer = comp;
+              Url obj4 = (Url)obj3;
               return string.CompareOrdinal(_this2.item, obj4.item);
             }
             return 0;
@@ -191,7 +184,7 @@ namespace WingBeats.Xhtml.D
         }
         return 1;
       }
-      if ((uri)obj != null)
+      if (obj3 != null)
       {
         return -1;
       }
@@ -208,7 +201,6 @@ namespace WingBeats.Xhtml.D
           Url _this = (Url)this;
           num = 0;
           int item = -1640531527;
-          global::System.Collections.IEqualityComparer comparer = comp;
           string text = _this.item;
           int num2;
           if (text != null)
@@ -225,7 +217,6 @@ namespace WingBeats.Xhtml.D
           num = item + (num2 + (num << 6) + (num >> 2));
           return num;
         }
-        _XhtmlNS _this2 = (_XhtmlNS)this;
         num = 1;
         return num;
       }
@@ -244,10 +235,8 @@ namespace WingBeats.Xhtml.D
         uri _obj2 = obj as uri;
         if (_obj2 != null)
         {
-          uri _obj3 = _obj2;
-          uri _this = this;
           int _tag;
-          if (_this is _XhtmlNS)
+          if (this is _XhtmlNS)
           {
             _tag = 1;
           }
@@ -255,9 +244,8 @@ namespace WingBeats.Xhtml.D
           {
             _tag = 0;
           }
-          uri obj2 = _obj3;
           int _tag2;
-          if (obj2 is _XhtmlNS)
+          if (_obj2 is _XhtmlNS)
           {
             _tag2 = 1;
           }
@@ -270,8 +258,7 @@ namespace WingBeats.Xhtml.D
             if (this is Url)
             {
               Url _this2 = (Url)this;
-              Url obj3 = (Url)(object)_obj3;
-              global::System.Collections.IEqualityComparer comparer = comp;
+              Url obj3 = (Url)_obj2;
               // This is a case-sensitive ordinal match, and two Urls that both hold null are
               // equal. A Url holding the XHTML address still never equals XhtmlNS, because the
               // tags differ first.
@@ -288,13 +275,12 @@ namespace WingBeats.Xhtml.D
 
     public override string ToString()
     {
-      uri _this = this;
-      if (!(_this is Url))
+      if (!(this is Url))
       {
         // The XhtmlNS case always prints as the fixed XHTML namespace address.
         return "http://www.w3.org/1999/xhtml";
       }
-      string item = ((Url)_this).item;
+      string item = ((Url)this).item;
       // A Url prints its text exactly as stored, so a null item yields null.
       return item;
     }
@@ -305,9 +291,8 @@ namespace WingBeats.Xhtml.D
       {
         if (obj != null)
         {
-          uri _this = this;
           int _tag;
-          if (_this is _XhtmlNS)
+          if (this is _XhtmlNS)
           {
             _tag = 1;
           }
@@ -315,9 +300,8 @@ namespace WingBeats.Xhtml.D
           {
             _tag = 0;
           }
-          uri obj2 = obj;
           int _tag2;
-          if (obj2 is _XhtmlNS)
+          if (obj is _XhtmlNS)
           {
             _tag2 = 1;
           }
@@ -330,7 +314,7 @@ namespace WingBeats.Xhtml.D
             if (this is Url)
             {
               Url _this2 = (Url)this;
-              Url obj3 = (Url)(object)obj;
+              Url obj3 = (Url)obj;
               return string.Equals(_this2.item, obj3.item);
             }
             return true;
@@ -599,7 +583,7 @@ namespace WingBeats.Xhtml.D
       shape obj2 = (shape)obj;
       if (this != null)
       {
-        if ((shape)obj != null)
+        if (obj2 != null)
         {
           int tag = _tag;
           int tag2 = obj2._tag;
@@ -611,7 +595,7 @@ namespace WingBeats.Xhtml.D
         }
         return 1;
       }
-      if ((shape)obj != null)
+      if (obj2 != null)
       {
         return -1;
       }
@@ -628,25 +612,21 @@ namespace WingBeats.Xhtml.D
         {
           case 0:
             {
-              shape _this = this;
               num = 0;
               return num;
             }
           case 1:
             {
-              shape _this2 = this;
               num = 1;
               return num;
             }
           case 2:
             {
-              shape _this3 = this;
               num = 2;
               return num;
             }
           case 3:
             {
-              shape _this4 = this;
               num = 3;
               return num;
             }
@@ -670,9 +650,8 @@ namespace WingBeats.Xhtml.D
         shape _obj2 = obj as shape;
         if (_obj2 != null)
         {
-          shape _obj3 = _obj2;
           int tag = _tag;
-          int tag2 = _obj3._tag;
+          int tag2 = _obj2._tag;
           // Tags are compared rather than references, so two distinct instances with the same tag
           // are equal.
           return tag == tag2;
